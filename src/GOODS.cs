@@ -1,0 +1,5 @@
+public enum GOODS
+{
+    GET = 1,    
+    SPEND,  // 소비
+}

@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+
+
+namespace ServerNet.Protocol.Tcp
+{
+    [ProtoContract]
+    public struct C2G_CHAT_CHANNEL_SETTING_ACK : IProtocol
+    {
+		[ProtoMember(1)]
+        public Int16 Result { get; set; }
+
+		[ProtoMember(2)]
+        public Int32 Channel { get; set; }
+    }
+}
