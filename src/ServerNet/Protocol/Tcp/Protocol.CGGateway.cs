@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
+using DataModels;
 
 
 namespace ServerNet.Protocol.Tcp
