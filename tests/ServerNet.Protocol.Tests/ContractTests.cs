@@ -74,14 +74,7 @@ namespace ServerNet.Protocol.Tests
                 Array values = Enum.GetValues(type);
                 return values.Length > 0 ? values.GetValue(values.Length - 1) : Enum.ToObject(type, 1);
             }
-            if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(depth + 2, type);
-            if (type.IsArray)
-            {
-                Array array = Array.CreateInstance(type.GetElementType(), 2);
-                array.SetValue(Fill(type.GetElementType(), depth + 1), 0);
-                array.SetValue(Fill(type.GetElementType(), depth + 1), 1);
-                return array;
-            }
+            if (type.IsPrimitive) return Convert.ChangeType(depth + 2, type);
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
                 var list = (IList)Activator.CreateInstance(type);
@@ -89,7 +82,6 @@ namespace ServerNet.Protocol.Tests
                 list.Add(Fill(type.GetGenericArguments()[0], depth + 1));
                 return list;
             }
-            if (Nullable.GetUnderlyingType(type) != null) return Fill(Nullable.GetUnderlyingType(type), depth);
 
             object record = Activator.CreateInstance(type, true);
             if (depth > 6) return record;
