@@ -16,6 +16,7 @@ namespace ServerNet.Protocol.Tcp
 			this.clearcount = clearcount;
 			this.cleartimetick = cleartimetick;
 			this.cleartime = cleartime;
+			this.hell = hell;
 		}
 
         [ProtoMember(1)]
@@ -32,5 +33,7 @@ namespace ServerNet.Protocol.Tcp
 		public short cleartimetick;
 		[ProtoMember(7)]
 		public DateTime cleartime;
+		[ProtoMember(8)]
+		public sbyte hell;
 	}
 }
