@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace ServerNet.Protocol.Tcp
 {
     /// <summary>
-    /// Second part of the user data load, carrying only the equipment item list and the material
+    /// Fourth part of the user data load, carrying only the equipment item list and the material
     /// item list.
     /// </summary>
     [ProtoContract]
